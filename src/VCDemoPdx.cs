@@ -1,7 +1,6 @@
 internal class Module {
     [System.STAThread]
     public static int Main() {
-        System.Threading.Thread.CurrentThread.ApartmentState = System.Threading.ApartmentState.STA;
         System.Windows.Forms.Application.Run(new VCDemoPdx.Form1());
         return 0;
     }
@@ -34,6 +33,66 @@ namespace VCDemoPdx {
                 components.Dispose();
             }
             base.Dispose(disposing);
+        }
+        private void btnLoad_Click(object sender, System.EventArgs e) {
+            dsCountry.COUNTRYDataTable source = new dsCountry.COUNTRYDataTable();
+            oleDbDataAdapter1.Fill(source);
+            dsCountry.COUNTRYDataTable grid = dsCountry1.COUNTRY;
+            if (rbCopy.Checked) {
+                grid.Clear();
+            }
+            foreach (dsCountry.COUNTRYRow row in source) {
+                dsCountry.COUNTRYRow match = null;
+                foreach (dsCountry.COUNTRYRow gridRow in grid) {
+                    if (gridRow.RowState != System.Data.DataRowState.Deleted && !gridRow.IsNameNull() && !row.IsNameNull() && gridRow.Name == row.Name) {
+                        match = gridRow;
+                        break;
+                    }
+                }
+                if (rbAdd.Checked || rbCopy.Checked || (match == null && (rbAddUpdate.Checked || rbAddNew.Checked))) {
+                    dsCountry.COUNTRYRow added = grid.NewCOUNTRYRow();
+                    added.ItemArray = row.ItemArray;
+                    grid.AddCOUNTRYRow(added);
+                    added.AcceptChanges();
+                } else if (match != null && rbDelete.Checked) {
+                    grid.RemoveCOUNTRYRow(match);
+                } else if (match != null && (rbUpdate.Checked || rbAddUpdate.Checked)) {
+                    match[grid.CapitalColumn] = row[source.CapitalColumn];
+                    match[grid.ContinentColumn] = row[source.ContinentColumn];
+                    match[grid.AreaColumn] = row[source.AreaColumn];
+                    match[grid.PopulationColumn] = row[source.PopulationColumn];
+                }
+            }
+        }
+        private void btnSaveToCSV_Click(object sender, System.EventArgs e) {
+            System.IO.StreamWriter writer = new System.IO.StreamWriter("COUNTRY.csv", false);
+            try {
+                object[] names = new object[dsCountry1.COUNTRY.Columns.Count];
+                for (int i = 0; i < names.Length; i++) {
+                    names[i] = dsCountry1.COUNTRY.Columns[i].ColumnName;
+                }
+                writer.WriteLine(ToCsvLine(names));
+                foreach (dsCountry.COUNTRYRow row in dsCountry1.COUNTRY) {
+                    if (row.RowState != System.Data.DataRowState.Deleted) {
+                        writer.WriteLine(ToCsvLine(row.ItemArray));
+                    }
+                }
+            } finally {
+                writer.Close();
+            }
+        }
+        private static string ToCsvLine(object[] values) {
+            string[] fields = new string[values.Length];
+            for (int i = 0; i < values.Length; i++) {
+                fields[i] = values[i].ToString();
+                if (fields[i].IndexOfAny(new char[] {',', '"'}) >= 0) {
+                    fields[i] = "\"" + fields[i].Replace("\"", "\"\"") + "\"";
+                }
+            }
+            return string.Join(",", fields);
+        }
+        private void btnSaveToSQL_Click(object sender, System.EventArgs e) {
+            oleDbDataAdapter1.Update(dsCountry1.COUNTRY.Select(null, null, System.Data.DataViewRowState.Added));
         }
     }
 
