@@ -149,7 +149,7 @@ namespace VCDemoPdx {
             // 
             // oleDbConnection1
             // 
-            this.oleDbConnection1.ConnectionString = "Data Source=country.db";
+            this.oleDbConnection1.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=.;Extended Properties=Paradox 5.x";
             // 
             // Form1
             // 

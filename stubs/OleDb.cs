@@ -1,7 +1,8 @@
 // Stand-in for the System.Data.OleDb classes that Form1 calls, and only their members that it calls.
 // Mono does not implement OleDb (its constructors throw NotImplementedException), so these types are
 // compiled into the program, where they take the place of System.Data's, and hand the same SQL on to
-// SQLite through Mono.Data.Sqlite: the connection string names the SQLite file.
+// SQLite through Mono.Data.Sqlite. As with Jet's Paradox driver, the connection string names a Provider and, as its
+// Data Source, the folder of the COUNTRY table's file country.db, which here is an SQLite file.
 namespace System.Data.OleDb {
     public enum OleDbType {
         Integer,
@@ -27,7 +28,12 @@ namespace System.Data.OleDb {
         public System.Collections.Generic.List<OleDbParameter> Parameters = new System.Collections.Generic.List<OleDbParameter>();
 
         internal Mono.Data.Sqlite.SqliteCommand ToSqlite() {
-            Mono.Data.Sqlite.SqliteCommand command = new Mono.Data.Sqlite.SqliteCommand(CommandText, new Mono.Data.Sqlite.SqliteConnection(Connection.ConnectionString));
+            System.Data.Common.DbConnectionStringBuilder settings = new System.Data.Common.DbConnectionStringBuilder();
+            settings.ConnectionString = Connection.ConnectionString;
+            if (!settings.ContainsKey("Provider")) {
+                throw new System.ArgumentException("The connection string names no OLE DB Provider.");
+            }
+            Mono.Data.Sqlite.SqliteCommand command = new Mono.Data.Sqlite.SqliteCommand(CommandText, new Mono.Data.Sqlite.SqliteConnection("Data Source=" + System.IO.Path.Combine((string)settings["Data Source"], "country.db")));
             foreach (OleDbParameter parameter in Parameters) {
                 // OleDb binds its '?' parameters by position, as SQLite does with unnamed ones.
                 command.Parameters.Add(new Mono.Data.Sqlite.SqliteParameter(parameter.DbType, parameter.SourceColumn));
