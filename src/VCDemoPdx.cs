@@ -171,7 +171,7 @@ namespace VCDemoPdx {
         protected override System.Xml.Schema.XmlSchema GetSchemaSerializable() {
             System.IO.MemoryStream stream = new System.IO.MemoryStream();
             base.WriteXmlSchema(new System.Xml.XmlTextWriter(stream, null));
-            stream.Position = 0L;
+            stream.Position = 0;
             return System.Xml.Schema.XmlSchema.Read(new System.Xml.XmlTextReader(stream), null);
         }
         internal void InitVars() {
